@@ -85,7 +85,7 @@ public class TranslationService
             {
                 return false;
             }
-            var folder = Where(this.Folders, r => Equals(r["ServiceID"], nServiceID) && Equals(r["FolderName"], strFolderName)).Rows.Cast<DataRow>().FirstOrDefault();
+            var folder = this.Folders.Rows.Cast<DataRow>().FirstOrDefault(r => Equals(r["ServiceID"], nServiceID) && Equals(r["FolderName"], strFolderName));
             var folderId = folder != null ? (int)folder["FolderID"] : Insert(this.Folders, ("ServiceID", nServiceID), ("FolderName", strFolderName));
             Insert(this.Files, ("FolderID", folderId), ("ServerIP", strServerIP), ("PhysicalPath", strPhysicalPath), ("Title", strTitle),
                 ("SamName", strSamName), ("DataLength", lDataLength), ("StartDate", StartDate), ("EndDate", EndDate));
@@ -344,19 +344,16 @@ public class TranslationService
         => Where(this.Services, r => Equals(r["AccessID"], accessId) && Equals(r["CreatorID"], creatorId)
             && Equals(r["ExternalReferenceKey"], extRefKey) && (withDeleted || !(bool)r["IsDelete"]));
 
-    private DataSet WithData(DataTable services)
+    private DataTable DataOf(DataTable services)
     {
         var ids = services.Rows.Cast<DataRow>().Select(r => r["ServiceID"]).ToList();
-        return Result(services, Where(this.Data, r => ids.Contains(r["ServiceID"])));
+        return Where(this.Data, r => ids.Contains(r["ServiceID"]));
     }
 
+    private DataSet WithData(DataTable services) => Result(services, this.DataOf(services));
+
     private DataSet ResultList(string accessId, Func<DataRow, bool> match)
-        => this.Locked(() =>
-        {
-            var services = this.WithData(Where(this.Services, r => Equals(r["AccessID"], accessId) && match(r)));
-            services.Tables.Remove("Service");
-            return services;
-        });
+        => this.Locked(() => Result(this.DataOf(Where(this.Services, r => Equals(r["AccessID"], accessId) && match(r)))));
 
     private void DeleteFiles(int serviceId, string pathColumn)
         => this.Locked(() =>
