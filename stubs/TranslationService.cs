@@ -260,6 +260,9 @@ public class TranslationService
     [OperationContract]
     public string[] GetTrsTargetTypeString() => TargetTypes.Select(c => c.Code).ToArray();
 
+    // Compares a cell with a value the way Insert stores it: a null value matches DBNull.
+    private static new bool Equals(object cell, object value) => object.Equals(cell, value ?? DBNull.Value);
+
     private static DataTable Where(DataTable table, Func<DataRow, bool> match)
     {
         var copy = table.Clone();

@@ -42,6 +42,11 @@ public class TranslationJobsTests
         Assert.NotEqual(this.proxy.AddTranslationFileData(this.access, id, "localhost", "/in/a.doc", "A", "a.doc", 10, false),
             this.proxy.AddTranslationFileData(this.access, id, "localhost", "/in/b.doc", "B", "b.doc", 20, true));
         Assert.True(this.proxy.AddTranslationPartFileData(this.access, id, "localhost", "/in/p.doc", "P", "p.doc", 5, DateTime.Today, DateTime.Today, "front"));
+        foreach (var part in new[] { "/in/q1.doc", "/in/q2.doc" })
+        {
+            Assert.True(this.proxy.AddTranslationPartFileData(this.access, id, "localhost", part, "Q", "q.doc", 5, DateTime.Today, DateTime.Today, null));
+        }
+        Assert.Equal(2, this.proxy.GetServicePartFolderList(this.access, id).Tables[0].Rows.Count);
         Assert.True(this.proxy.SetNotGeneratePart(this.access, id));
         Assert.Equal(0, this.Service(id)["IsGeneratePartList"]);
     }
@@ -131,12 +136,14 @@ public class TranslationJobsTests
         var deleted = this.Register();
         var otherKey = this.Register("kim", "OTHER");
         this.Register("lee");
+        var noKey = this.Register("kim", null);
         var keptData = this.proxy.AddTranslationFileData(this.access, kept, "localhost", "/in/a.doc", "A", "a.doc", 1, false);
         var deletedData = this.proxy.AddTranslationFileData(this.access, deleted, "localhost", "/in/b.doc", "B", "b.doc", 1, false);
         var otherData = this.proxy.AddTranslationFileData(this.access, otherKey, "localhost", "/in/c.doc", "C", "c.doc", 1, false);
         this.proxy.SetDeleteService(this.access, deleted);
 
         Assert.Equal(new object[] { kept }, Ids(this.proxy.GetServiceClientList(this.access, "kim", "REF")));
+        Assert.Equal(new object[] { noKey }, Ids(this.proxy.GetServiceClientList(this.access, "kim", null)));
         var withData = this.proxy.GetServiceClientList2(this.access, "kim", "REF");
         Assert.Equal(new object[] { kept }, Ids(withData));
         Assert.Equal(new object[] { keptData }, DataIds(withData.Tables[1]));
